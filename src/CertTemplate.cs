@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows;
+using Microsoft.Win32;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.AccessControl;
+using System.Runtime.InteropServices;
+using System.Security.Principal;
+using CERTENROLLLib;
+using System.Xml.Linq;
+using System.Collections.ObjectModel;
+using System.Collections;
+using System.ComponentModel;
+
+namespace Caldatia
+{
+  public class CertTemplates: ObservableCollection<CertTemplate>
+  {
+    public CertTemplates()
+    {
+    }
+    
+    
+    /// <summary>
+    /// Only Template elements that have a CertPurpose child become templates; names use the root's
+    /// namespace.
+    /// </summary>
+    public CertTemplates(string pkiPolicy )
+    {
+      
+      XDocument xDoc = XDocument.Parse(pkiPolicy);
+
+      string NameSpace = xDoc.Root.Name.Namespace.ToString();
+
+      IEnumerable<XElement> xEls = from Tml in xDoc.Descendants("{" + NameSpace + "}" + "Template") 
+                                                     where Tml.Descendants("{" + NameSpace + "}" + "CertPurpose").Count() !=0 select Tml;
+
+      foreach (XElement xEl in xEls)
+      {
+        CertTemplate template = new CertTemplate();
+
+        IEnumerable< XElement > xTmplOID = from TmplOID in xEl.Descendants("{" + NameSpace + "}" + "TemplateId") select TmplOID;
+
+        // CLSID of the CertEnroll object-identifier class; each template gets a new instance.
+        template.TemplateID = (CObjectId)(Activator.CreateInstance (Marshal.GetTypeFromCLSID (new Guid ("884E2000-217D-11DA-B2A4-000E7BBB2B09"))));
+        // With several TemplateId elements the last one wins.
+        foreach (XElement xTempOID in xTmplOID)
+          template.TemplateID.InitializeFromValue(xTempOID.Value);
+
+        // Substring match on Oid: a template OID that prefixes another can pick up the other's
+        // name; last match wins.
+        IEnumerable< XElement > xEln = from Tml in xDoc.Descendants("{" + NameSpace + "}" + "Rdn") where Tml.Attribute("Oid").Value.Contains(template.TemplateID.Value) select Tml; 
+        foreach (XElement xRdnTmpl in xEln)
+          template.TemplateID.FriendlyName = xRdnTmpl.Attribute("Name").Value;
+
+        IEnumerable<XElement> xStr = from Tml in xDoc.Descendants("{" + NameSpace + "}" + "String") where Tml.Attribute("Oid").Value.Contains(template.TemplateID.Value) select Tml; 
+        foreach (XElement xStrTmpl in xStr)
+        {
+          // Name and Description are set only where present, so missing ones stay null.
+          if (xStrTmpl.Attribute("Name") != null)
+            template.FriendlyName = xStrTmpl.Attribute("Name").Value;
+          if (xStrTmpl.Attribute("Description") != null)
+            template.Description = xStrTmpl.Attribute("Description").Value;            
+        }
+
+        IEnumerable< XElement > xEKUVal = from TmplEKU in xEl.Descendants("{" + NameSpace + "}" + "KeyPurpose").Descendants("{" + NameSpace + "}" + "Value") select TmplEKU;
+        // CLSID of the CertEnroll OID collection; a template without KeyPurpose gets an empty
+        // collection.
+        template.EKU = (CObjectIds)(Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("884E2001-217D-11DA-B2A4-000E7BBB2B09"))));
+
+        foreach (XElement xEKUVal1 in xEKUVal)
+        {
+          CObjectId EKU = (CObjectId)(Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("884E2000-217D-11DA-B2A4-000E7BBB2B09"))));
+          EKU.InitializeFromValue(xEKUVal1.Value);
+          template.EKU.Add(EKU);
+        }
+        this.Add(template);
+      }
+    }
+    
+    
+    public override string ToString()
+    {
+      string s = "";
+      
+      foreach( CertTemplate t in this )
+      {
+        s += t.ToString() + Environment.NewLine;
+      }
+      return s;
+    }
+  
+    
+    public CertTemplate GetTemplate( CObjectIds OIDs )
+    {
+      foreach(CertTemplate t in this)
+      {
+        // Equal counts plus each OID present in the text means an EKU match ignoring order;
+        // substring tests can match a longer OID.
+        if(t.EKU.Count == OIDs.Count)//EKU совпадают по размеру
+        {
+          bool b = true;
+          string s = t.ToString();
+          foreach (CObjectId o in OIDs)
+          {
+            if (!s.Contains(o.Value))
+              b = false;
+          }
+          if (b)
+            return t;
+        }
+      }
+      return null;
+      
+    }
+  
+    public CertTemplate FindTemplate( CObjectId TemplateOid )
+    {
+      foreach(CertTemplate t in this)
+      {
+        // Contains, not equality: the first template whose OID includes the given value is
+        // returned.
+        if(t.TemplateID.Value.Contains(TemplateOid.Value))
+          return t;
+      }
+      return null;
+    }
+    
+    public CertTemplate FindTemplate( string OidName )
+    {
+      foreach (CertTemplate t in this)
+      {
+        if( OidName == t.TemplateID.FriendlyName)
+          return t;
+      }
+      return null;
+    }
+
+  }
+
+  public class CertTemplate
+  {
+    public CObjectIds EKU { get; set; }
+    public CObjectId TemplateID;
+    public string FriendlyName { get; set; }
+    public string Description { get; set; }
+    
+    public override string ToString()
+    {
+      string s = Environment.NewLine;
+      foreach( CObjectId EKU in this.EKU )
+      {
+        string o = "";
+        // FriendlyName can throw for OIDs unknown to the system, so an empty name is used.
+        try
+        {
+          o = EKU.FriendlyName;
+        }
+        catch
+        {
+          o = "";
+        }
+        s += "\t" + EKU.Value + " " + o + Environment.NewLine;
+      }
+
+      return "Temlate " + TemplateID.Value + "(" + FriendlyName + "|" + TemplateID.FriendlyName +"), EKU: " + s;
+
+    }
+  }
+}
