@@ -44,8 +44,8 @@ namespace Caldatia
 
         IEnumerable< XElement > xTmplOID = from TmplOID in xEl.Descendants("{" + NameSpace + "}" + "TemplateId") select TmplOID;
 
-        // CLSID of the CertEnroll object-identifier class; each template gets a new instance.
-        template.TemplateID = (CObjectId)(Activator.CreateInstance (Marshal.GetTypeFromCLSID (new Guid ("884E2000-217D-11DA-B2A4-000E7BBB2B09"))));
+        // Each template gets a new CertEnroll object identifier.
+        template.TemplateID = new CObjectId();
         // With several TemplateId elements the last one wins.
         foreach (XElement xTempOID in xTmplOID)
           template.TemplateID.InitializeFromValue(xTempOID.Value);
@@ -67,13 +67,12 @@ namespace Caldatia
         }
 
         IEnumerable< XElement > xEKUVal = from TmplEKU in xEl.Descendants("{" + NameSpace + "}" + "KeyPurpose").Descendants("{" + NameSpace + "}" + "Value") select TmplEKU;
-        // CLSID of the CertEnroll OID collection; a template without KeyPurpose gets an empty
-        // collection.
-        template.EKU = (CObjectIds)(Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("884E2001-217D-11DA-B2A4-000E7BBB2B09"))));
+        // A template without KeyPurpose gets an empty OID collection.
+        template.EKU = new CObjectIds();
 
         foreach (XElement xEKUVal1 in xEKUVal)
         {
-          CObjectId EKU = (CObjectId)(Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("884E2000-217D-11DA-B2A4-000E7BBB2B09"))));
+          CObjectId EKU = new CObjectId();
           EKU.InitializeFromValue(xEKUVal1.Value);
           template.EKU.Add(EKU);
         }

@@ -61,7 +61,7 @@ namespace Caldatia
             SignedRev,
             Unknown,
         }
-        public X509CertificateRequestPkcs10 PKCS10;
+        public CX509CertificateRequestPkcs10 PKCS10;
         public Exception Exception;
         public Types Type;
         public byte[] RequestBytes;
