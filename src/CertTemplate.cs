@@ -19,6 +19,12 @@ namespace Caldatia
 {
   public class CertTemplates: ObservableCollection<CertTemplate>
   {
+    // Адрес службы выдачи сертификатов выбранной конфигурации УЦ; пусто, пока она не выбрана.
+    public static string PolicyServerList = "";
+
+    // Конфигурации УЦ из той же политики, что и шаблоны.
+    private List<CertAuthority> Configs = new List<CertAuthority>();
+
     public CertTemplates()
     {
     }
@@ -78,6 +84,19 @@ namespace Caldatia
         }
         this.Add(template);
       }
+
+      foreach (XElement xCA in xDoc.Descendants("{" + NameSpace + "}" + "CertAuthority"))
+      {
+        CertAuthority config = new CertAuthority();
+        config.Name = xCA.Attribute("Name").Value;
+        config.PolicyServerList = xCA.Attribute("PolicyServerList").Value;
+        Configs.Add(config);
+      }
+    }
+
+    public List<CertAuthority> GetConfigs()
+    {
+      return Configs;
     }
     
     
@@ -138,6 +157,20 @@ namespace Caldatia
       return null;
     }
 
+  }
+
+  /// <summary>
+  /// Конфигурация УЦ: имя и адрес службы выдачи сертификатов.
+  /// </summary>
+  public class CertAuthority
+  {
+    public string Name;
+    public string PolicyServerList;
+
+    public override string ToString()
+    {
+      return Name;
+    }
   }
 
   public class CertTemplate

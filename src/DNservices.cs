@@ -40,9 +40,9 @@ namespace Caldatia
                 RDNname = RDNname.Replace("OID.", "");
                 if (value != "\"\"")
                 {
-                    // Takes either the unquoted text or the text between the quotes; empty matches
-                    // are skipped until a non-empty one or no match is left.
-                    Match mvalue = Regex.Match(value, @"([^""']+)|(?<=""|')(.)*(?=""|')");
+                    // Takes either the text between the outer quotes or the unquoted text; empty
+                    // matches are skipped until a non-empty one or no match is left.
+                    Match mvalue = Regex.Match(value, @"(?<=""|')(.)*(?=""|')|([^""']+)");
                     while (mvalue.Value == "" && mvalue.Success) mvalue = mvalue.NextMatch();
                     value = mvalue.Value;
                 }
@@ -169,11 +169,12 @@ namespace Caldatia
                 {
                     if (match.Value != "" && match.Value != "\"\"")
                     {
-                        Match mvalue = Regex.Match(match.Value, @"([^""']+)|(?<=""|')(.)*(?=""|')");
+                        // The text between the outer quotes comes first, so a quoted value keeps
+                        // its inner quotes; an unquoted value is taken whole.
+                        Match mvalue = Regex.Match(match.Value, @"(?<=""|')(.)*(?=""|')|([^""']+)");
                         while (mvalue.Value == "" && mvalue.Success) mvalue = mvalue.NextMatch();
-                        // Quotes are stripped instead of unescaped, so "" inside a value
-                        // disappears.
-                        return mvalue.Value.Replace("\"\"", "");
+                        // Escaped quotes are turned back into one character, as in FillFormFromDN.
+                        return mvalue.Value.Replace("\"\"", "\"");
                     }
                 }
             }

@@ -49,7 +49,7 @@ namespace Caldatia
             MainWindow.SelRootCA = (X509Certificate2)RootCA.SelectedItem;
             MainWindow.SelConfig = certificateCA.SelectedItem.ToString();
             CertTemplates.PolicyServerList = ((CertAuthority)certificateCA.SelectedItem).PolicyServerList;
-            MainWindow.EOFFormat = false;
+            MainWindow.EOFFormat = EOF.IsChecked == true;
             Close();
         }
 

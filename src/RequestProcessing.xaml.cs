@@ -207,9 +207,10 @@ namespace Caldatia
                         Log.Text += "Данные пользователя скорректированы." + Environment.NewLine;
                     }
                     if (!string.IsNullOrWhiteSpace(Doc))            // если есть информация в поле Описание, то занесем ее в учетеую запись пользователя
+                    {
                         client.SetUserProperty(userId, "Description", Doc);
-                    // This line is logged even when Doc is empty and nothing was written.
-                    Log.Text += "Изменены данные документа пользователя." + Environment.NewLine;
+                        Log.Text += "Изменены данные документа пользователя." + Environment.NewLine;
+                    }
                     return userId;
                 }
             }

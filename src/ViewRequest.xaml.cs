@@ -85,8 +85,7 @@ namespace Caldatia
 
         private void SaveToFile_Click(object sender, RoutedEventArgs e)
         {
-            // LastIndexOf returns -1 when the file name has no dot, and Substring then throws.
-            string tempReqFileName = req.FileName.Substring(0, req.FileName.LastIndexOf(".")) + ".p10";
+            string tempReqFileName = Path.ChangeExtension(req.FileName, ".p10");
             FileInfo file = new FileInfo(tempReqFileName);
             SaveFileDialog saveReqDialog = new SaveFileDialog
             {
@@ -220,14 +219,14 @@ namespace Caldatia
                 if (X509Ext.ObjectId.Value.Contains("2.5.29.15"))
                 {
                     // The first payload byte of the BIT STRING is its count of unused bits.
-                    // Shifting the first data byte right by it aligns the flags, so each bit i
+                    // Bit i of the first data byte, counted from its most significant bit,
                     // picks req.UseKey[i]. Only the first data byte is read.
-                    int intKeyUsage = reader.GetPayload()[1] >> reader.GetPayload()[0];
+                    int intKeyUsage = reader.GetPayload()[1];
                     string keyUsage = "";
-                    int usage = 1;
+                    int usage = 0x80;
                     for (int i = 0; i < 8; i++)
                     {
-                        if ((intKeyUsage & (usage << i)) != 0)
+                        if ((intKeyUsage & (usage >> i)) != 0)
                         {
                             if (keyUsage != "") keyUsage += ", ";
                             keyUsage += req.UseKey[i];

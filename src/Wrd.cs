@@ -144,8 +144,9 @@ namespace Caldatia
 
             string Location2 = "";
             string Represent2 = "";
-            // OrgName is reused from the subject loop, so an issuer without an organisation field
-            // prints the owner's organisation name.
+            // OrgName is cleared after the subject loop, so an issuer without an organisation
+            // field prints none.
+            OrgName = "";
             foreach (string s1 in arr1)
             {
                 string[] data = s1.Split(new char[] { '=' });

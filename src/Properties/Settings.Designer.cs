@@ -564,5 +564,44 @@ DdJ0jemSRlie1u86JzEG/i/H0/xLt6xmWywVgb5Be6wBbei8UHQ121+rJEEV3MkN
                 this["Width"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.SettingsDescriptionAttribute("Субъект сертификата доверенного УЦ")]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string TrustedCertName {
+            get {
+                return ((string)(this["TrustedCertName"]));
+            }
+            set {
+                this["TrustedCertName"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.SettingsDescriptionAttribute("Отпечаток сертификата доверенного УЦ")]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string TrustedCertThumbprint {
+            get {
+                return ((string)(this["TrustedCertThumbprint"]));
+            }
+            set {
+                this["TrustedCertThumbprint"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.SettingsDescriptionAttribute("Последняя открытая папка")]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string LastDir {
+            get {
+                return ((string)(this["LastDir"]));
+            }
+            set {
+                this["LastDir"] = value;
+            }
+        }
     }
 }

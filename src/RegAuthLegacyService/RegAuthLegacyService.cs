@@ -907,6 +907,17 @@ namespace Caldatia.RegAuthLegacyService {
         }
         
         /// <remarks/>
+        public string GetUserRecordList(string folderId, string userStatus, string sortColumn, bool ascending, bool ascendingSpecified, string filterColumn, object filterValue, IdentityMatchingType identityMatchingType, bool identityMatchingTypeSpecified, int filterOperator, bool filterOperatorSpecified, int startNumber, bool startNumberSpecified, int count, bool countSpecified, bool fetchTotalRowCount, bool fetchTotalRowCountSpecified, out int resultCount, out bool resultCountSpecified, out int totalRowCount, out bool totalRowCountSpecified) {
+            // A proxy maps each message once, so the form with identityMatchingType is sent by a
+            // proxy of its own, with this one's address, certificates and timeout.
+            RegAuthLegacyIdentityMatchingClient identityMatchingClient = new RegAuthLegacyIdentityMatchingClient();
+            identityMatchingClient.Url = this.Url;
+            identityMatchingClient.ClientCertificates.AddRange(this.ClientCertificates);
+            identityMatchingClient.Timeout = this.Timeout;
+            return identityMatchingClient.GetUserRecordList(folderId, userStatus, sortColumn, ascending, ascendingSpecified, filterColumn, filterValue, identityMatchingType, identityMatchingTypeSpecified, filterOperator, filterOperatorSpecified, startNumber, startNumberSpecified, count, countSpecified, fetchTotalRowCount, fetchTotalRowCountSpecified, out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
+        }
+        
+        /// <remarks/>
         public void GetUserRecordListAsync(string folderId, string userStatus, string sortColumn, bool ascending, bool ascendingSpecified, string filterColumn, object filterValue, int filterOperator, bool filterOperatorSpecified, int startNumber, bool startNumberSpecified, int count, bool countSpecified, bool fetchTotalRowCount, bool fetchTotalRowCountSpecified) {
             this.GetUserRecordListAsync(folderId, userStatus, sortColumn, ascending, ascendingSpecified, filterColumn, filterValue, filterOperator, filterOperatorSpecified, startNumber, startNumberSpecified, count, countSpecified, fetchTotalRowCount, fetchTotalRowCountSpecified, null);
         }
