@@ -105,6 +105,9 @@ namespace Caldatia
         private void MainWindow1_Loaded(object sender, RoutedEventArgs e)
         {
             Helpers.GetConfigCA();
+            // Сертификат доверенного УЦ хранится только строкой TrustedCert
+            if (!String.IsNullOrEmpty(Settings.Default.TrustedCert))
+                Settings.Default.CertTrusted = new X509Certificate2(Convert.FromBase64String(Settings.Default.TrustedCert));
             if (File.Exists(UsersFile))
                 usersData.ReadXml(UsersFile);
             usersData.AcceptChanges();

@@ -223,8 +223,7 @@ namespace Caldatia
 
             certper = certper + Environment.NewLine + "".PadLeft(4, '\t') + "Электронная подпись под квалифицированным сертификатом" + Environment.NewLine + Environment.NewLine;
             certper = certper + "Используемый алгоритм: " + Crt.SignatureAlgorithm.FriendlyName + Environment.NewLine;
-            if (crt1 != null)
-                certper = certper + "Значение электронной подписи: " + crt1.GetRawCertDataString().Substring(crt1.GetRawCertDataString().Length - 128) + Environment.NewLine;
+            certper = certper + "Значение электронной подписи: " + Crt.GetRawCertDataString().Substring(Crt.GetRawCertDataString().Length - 128) + Environment.NewLine;
 
 
             return certper;

@@ -428,7 +428,7 @@ DdJ0jemSRlie1u86JzEG/i/H0/xLt6xmWywVgb5Be6wBbei8UHQ121+rJEEV3MkN
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SettingsDescriptionAttribute("Сертификат доверенного УЦ (X509Certificate2)")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Security.Cryptography.X509Certificates.X509Certificate2 CertTrusted {

@@ -53,13 +53,14 @@ namespace Caldatia.Tests
         public void CertPrint_CaCertificateInStore_PrintsItsSerial()
         {
             X509Certificate2 ca = new X509Certificate2("Data/ca.der");
+            X509Certificate2 org = new X509Certificate2("Data/org.der");
             X509Store store = new X509Store(StoreName.CertificateAuthority, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
             store.Add(ca);
             string text;
             try
             {
-                text = Wrd.CertPrint(new X509Certificate2("Data/org.der"));
+                text = Wrd.CertPrint(org);
             }
             finally
             {
@@ -69,6 +70,8 @@ namespace Caldatia.Tests
 
             Assert.Contains("Номер квалифицированного сертификата удостоверяющего центра: 0CA957055D25287E56219D4744DDEA1ECFAF9659", Lines(text));
             Assert.DoesNotContain(CaNotFound, Lines(text));
+            string signature = BitConverter.ToString(org.RawData.Skip(org.RawData.Length - 64).ToArray()).Replace("-", "");
+            Assert.Contains("Значение электронной подписи: " + signature, Lines(text));
         }
 
         [Fact]

@@ -1,5 +1,7 @@
 using System;
+using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
@@ -62,6 +64,33 @@ namespace Caldatia.Tests
             Assert.Equal(request, Sign.Verify(inner));
             Assert.Equal(signer.Thumbprint, Sign.Base64ToSignedCms(raw).SignerInfos[0].Certificate.Thumbprint);
             Assert.Equal(signer.Thumbprint, Sign.Base64ToSignedCms(inner).SignerInfos[0].Certificate.Thumbprint);
+        }
+
+        [Fact]
+        public void SettingsSave_CertTrustedSet_Completes()
+        {
+            // Mono's Save writes every user setting empty: the values are read beforehand, and the
+            // user.config files under LocalApplicationData are put back afterwards.
+            foreach (SettingsProperty property in Settings.Default.Properties)
+                _ = Settings.Default[property.Name];
+            string appData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            Directory.CreateDirectory(appData);
+            var configs = Directory.GetFiles(appData, "user.config", SearchOption.AllDirectories).ToDictionary(f => f, File.ReadAllBytes);
+            X509Certificate2 saved = Settings.Default.CertTrusted;
+            try
+            {
+                Settings.Default.CertTrusted = signer;
+                Settings.Default.Save();
+            }
+            finally
+            {
+                Settings.Default.CertTrusted = saved;
+                foreach (string config in Directory.GetFiles(appData, "user.config", SearchOption.AllDirectories))
+                    if (configs.ContainsKey(config))
+                        File.WriteAllBytes(config, configs[config]);
+                    else
+                        File.Delete(config);
+            }
         }
 
         [Theory]
