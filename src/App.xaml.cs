@@ -30,9 +30,11 @@ namespace Caldatia
             if (!mutexWasCreated)
             {
                 MessageBox.Show("Приложение уже запущено");
-                // Shutdown is asynchronous, so base startup still runs and the main window may
-                // briefly open.
+                // Shutdown is asynchronous, so startup returns here and drops StartupUri: the
+                // main window of this copy never opens.
                 App.Current.Shutdown();
+                StartupUri = null;
+                return;
             }
             base.OnStartup(e);
         }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using Caldatia;
 using System.IO;
+using System.Text.RegularExpressions;
 
 
 namespace Caldatia
@@ -80,13 +81,13 @@ namespace Caldatia
         /// <param name="passport">Информация о паспорте пользователя</param>
         public static string CreateRequest(string DN, CertTemplate certTemplate, string ContainerName, string CSPname, string passport="")
         {
-            // Any "CN" substring passes this test, including inside other attribute names or
-            // values.
-            if (DN.ToUpper().Contains("CN") == false & DN.Contains("2.5.4.3") == false) throw new Exception("NoCNExeption");
+            // A CN or 2.5.4.3 attribute name must start the DN or follow a comma.
+            if (!Regex.IsMatch(DN, @"(^|,)\s*(CN|(OID\.)?2\.5\.4\.3)\s*=", RegexOptions.IgnoreCase)) throw new Exception("NoCNExeption");
             string[] commands = DN.Split(',');
             foreach (var command in commands)
             {
-                if ((command.Trim().ToUpper().Contains("CN")) | (command.Trim().Contains("2.5.4.3")))
+                string name = command.Split('=')[0].Trim().ToUpper();
+                if (name == "CN" | name == "2.5.4.3" | name == "OID.2.5.4.3")
                 {
                     var Semicolon = command.Split('=');
                     // An empty container name becomes the CN plus the current local time, so two

@@ -92,9 +92,10 @@ namespace Caldatia
                 // or language changes which branch runs.
                 if (e.Message.Contains("Модуль политики отверг запрос"))
                 {
-                    // ReqID may still be empty here if the rejection came from
-                    // SubmitFirstCertRequest itself.
-                    CertRequestSoapPort.DenyRequest(ReqID, "Повторный запрос или неподобающий запрос");
+                    // ReqID is still empty if the rejection came from SubmitFirstCertRequest
+                    // itself; then there is nothing to deny and the rejection goes on as it is.
+                    if (ReqID != "")
+                        CertRequestSoapPort.DenyRequest(ReqID, "Повторный запрос или неподобающий запрос");
                     throw;
                 }
                 else if (e.Message.Contains("Пользователь не существует"))

@@ -56,13 +56,12 @@ namespace Caldatia
         foreach (XElement xTempOID in xTmplOID)
           template.TemplateID.InitializeFromValue(xTempOID.Value);
 
-        // Substring match on Oid: a template OID that prefixes another can pick up the other's
-        // name; last match wins.
-        IEnumerable< XElement > xEln = from Tml in xDoc.Descendants("{" + NameSpace + "}" + "Rdn") where Tml.Attribute("Oid").Value.Contains(template.TemplateID.Value) select Tml; 
+        // Exact match on Oid; last match wins.
+        IEnumerable< XElement > xEln = from Tml in xDoc.Descendants("{" + NameSpace + "}" + "Rdn") where Tml.Attribute("Oid").Value == template.TemplateID.Value select Tml; 
         foreach (XElement xRdnTmpl in xEln)
           template.TemplateID.FriendlyName = xRdnTmpl.Attribute("Name").Value;
 
-        IEnumerable<XElement> xStr = from Tml in xDoc.Descendants("{" + NameSpace + "}" + "String") where Tml.Attribute("Oid").Value.Contains(template.TemplateID.Value) select Tml; 
+        IEnumerable<XElement> xStr = from Tml in xDoc.Descendants("{" + NameSpace + "}" + "String") where Tml.Attribute("Oid").Value == template.TemplateID.Value select Tml; 
         foreach (XElement xStrTmpl in xStr)
         {
           // Name and Description are set only where present, so missing ones stay null.
@@ -116,15 +115,14 @@ namespace Caldatia
     {
       foreach(CertTemplate t in this)
       {
-        // Equal counts plus each OID present in the text means an EKU match ignoring order;
-        // substring tests can match a longer OID.
+        // Equal counts plus each OID found among the template's EKU means an EKU match
+        // ignoring order.
         if(t.EKU.Count == OIDs.Count)//EKU совпадают по размеру
         {
           bool b = true;
-          string s = t.ToString();
           foreach (CObjectId o in OIDs)
           {
-            if (!s.Contains(o.Value))
+            if (!t.EKU.Cast<CObjectId>().Any(eku => eku.Value == o.Value))
               b = false;
           }
           if (b)
@@ -139,9 +137,7 @@ namespace Caldatia
     {
       foreach(CertTemplate t in this)
       {
-        // Contains, not equality: the first template whose OID includes the given value is
-        // returned.
-        if(t.TemplateID.Value.Contains(TemplateOid.Value))
+        if(t.TemplateID.Value == TemplateOid.Value)
           return t;
       }
       return null;
@@ -198,7 +194,17 @@ namespace Caldatia
         s += "\t" + EKU.Value + " " + o + Environment.NewLine;
       }
 
-      return "Temlate " + TemplateID.Value + "(" + FriendlyName + "|" + TemplateID.FriendlyName +"), EKU: " + s;
+      // A template OID without an Rdn has no friendly name, and reading it throws.
+      string name = "";
+      try
+      {
+        name = TemplateID.FriendlyName;
+      }
+      catch
+      {
+        name = "";
+      }
+      return "Temlate " + TemplateID.Value + "(" + FriendlyName + "|" + name +"), EKU: " + s;
 
     }
   }

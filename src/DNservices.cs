@@ -35,7 +35,7 @@ namespace Caldatia
             var m = Regex.Matches(DN, @"([0-9.]|\w)+\s*=\s*(([^""',]+)|(""(?:[^""]|"""")*"")|('(?:[^']|'')*'))", RegexOptions.Compiled | RegexOptions.IgnoreCase);
             foreach (Match OIDValue in m)
             {
-                string RDNname = Regex.Match(OIDValue.Value, @"([0-9.]|\w)+(?==)").Value;
+                string RDNname = Regex.Match(OIDValue.Value, @"([0-9.]|\w)+(?=\s*=)").Value;
                 string value = Regex.Match(OIDValue.Value, @"(?<=([0-9.]|\w)+\s*=\s*).+").Value;
                 RDNname = RDNname.Replace("OID.", "");
                 if (value != "\"\"")
@@ -80,15 +80,9 @@ namespace Caldatia
             foreach (XElement el in res)
             {
                 TextBox txt = userForm.FindName(el.Attribute("Alias").Value) as TextBox;
-                // The form text itself is rewritten: trimmed and with quotes doubled, and quoted
-                // below when needed. Running this twice on the same form quotes the value again.
-                txt.Text = txt.Text.Trim().Replace("\"", "\"\"");
-                // Values holding ',' or '=' are wrapped in double quotes so the DN parsers above
-                // read them as one value.
-                if (txt.Text.Contains(",") | txt.Text.Contains("="))
-                {
-                    txt.Text = "\"" + txt.Text + "\"";
-                }
+                // The form text itself is only trimmed; quoting is done below for the DN alone, so
+                // running this again on the same form gives the same DN.
+                txt.Text = txt.Text.Trim();
                 // Focus moves to each field in turn, so the one that fails validation is left
                 // focused when the exception is thrown.
                 txt.Focus();
@@ -132,7 +126,14 @@ namespace Caldatia
                 if (txt.Text != "")
                 {
                     if (DN != "") DN += ", ";
-                    DN += el.Attribute("OID").Value + "=" + txt.Text;
+                    // Quotes are doubled, and values holding ',', '=' or a quote are wrapped in
+                    // double quotes so the DN parsers above read them as one value.
+                    string value = txt.Text.Replace("\"", "\"\"");
+                    if (value.Contains(",") | value.Contains("=") | value.Contains("\""))
+                    {
+                        value = "\"" + value + "\"";
+                    }
+                    DN += el.Attribute("OID").Value + "=" + value;
                 }
             }
             return DN;
@@ -163,7 +164,9 @@ namespace Caldatia
                 m += (el.Attribute("OID").Value == "" ? "" : "|" + el.Attribute("OID").Value);
                 m += (el.Attribute("ADAttribute").Value == "" ? "" : "|" + el.Attribute("ADAttribute").Value);
                 m += (el.Attribute("DisplayName").Value == "" ? "" : "|" + el.Attribute("DisplayName").Value);
-                m = @"(?<=(" + m + @")\s*=\s*)(([^"",]+)|(""([^""]|"""")*""))";
+                // The name must follow the start of the string or a comma, as in normalizeDN, so a
+                // name that only ends another name does not match.
+                m = @"(?<=(^|,\s*)(OID\.)?(" + m + @")\s*=\s*)(([^"",]+)|(""([^""]|"""")*""))";
                 MatchCollection matches = Regex.Matches(DN, m, RegexOptions.Compiled | RegexOptions.IgnoreCase);
                 foreach (Match match in matches)
                 {
@@ -183,15 +186,15 @@ namespace Caldatia
 //Сравнить DN или DN из файлов
         public static bool EqualDN(string DN1, string DN2)
         {
-            // Compares only the count of pairs and checks that each value of DN1 occurs somewhere
-            // in DN2, used as an unescaped regex; attribute names and order are not compared.
+            // Compares only the count of pairs and checks that each value of DN1 is a whole value
+            // of DN2, taken literally; attribute names and order are not compared.
             var m = Regex.Matches(DN1, @"([0-9.]|\w)+\s*=\s*(([^"",]+)|(""(?:[^""]|"""")*""))");
             var m1 = Regex.Matches(DN2, @"([0-9.]|\w)+\s*=\s*(([^"",]+)|(""(?:[^""]|"""")*""))");
             if (m.Count != m1.Count) return false;
             foreach (Match OIDValue in m)
             {
                 string value = Regex.Match(OIDValue.Value, @"(?<=([0-9.]|\w)+\s*=\s*).+").Value;
-                if (!Regex.Match(DN2, value).Success)
+                if (!Regex.Match(DN2, @"=\s*" + Regex.Escape(value) + @"\s*(,|$)").Success)
                 {
                     return false;
                 }

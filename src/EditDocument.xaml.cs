@@ -15,6 +15,8 @@ namespace Caldatia
         string docID;
         DataSet usersDataSet;
         string userID;
+        // The documents row this window added; null when the user already had one.
+        DataRow newDocRow;
         public EditDocument(DataSet usersDataSet, string userID)
         {
             this.usersDataSet = usersDataSet;
@@ -34,6 +36,7 @@ namespace Caldatia
                 docRow["userID"] = int.Parse(userID);
                 usersDataSet.Tables["documents"].Rows.Add(docRow);
                 docID = docRow["docID"].ToString();
+                newDocRow = docRow;
             }
             else
             {
@@ -72,6 +75,11 @@ namespace Caldatia
                 MessageBox.Show("Номер документа не может быть пустым.", "Неправильное значение", MessageBoxButton.OK, MessageBoxImage.Error);
                 Number.Focus();
             }
+            else if (!DateTime.TryParse(Date.Text, out _))
+            {
+                MessageBox.Show("Неправильная дата выдачи документа.", "Неправильное значение", MessageBoxButton.OK, MessageBoxImage.Error);
+                Date.Focus();
+            }
             else
             {
                 SaveDoc();
@@ -81,18 +89,17 @@ namespace Caldatia
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
-            // Undoes edits made through binding to DataContext and drops the row added in the
-            // constructor.
+            // Undoes edits made through binding to DataContext; the documents table is changed
+            // only by SaveDoc, so the row added in the constructor stays for it.
             ExpandedData.Document.RejectChanges();
-            usersDataSet.Tables["documents"].RejectChanges();
         }
         private void EditDocument1_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // DialogResult is true only after SaveDoc, so closing in any other way discards the
-            // changes to the documents table.
-            if (DialogResult != true)
+            // DialogResult is true only after SaveDoc, so closing in any other way drops the row
+            // this window added; documents saved earlier keep their changes.
+            if (DialogResult != true && newDocRow != null)
             {
-                usersDataSet.Tables["documents"].RejectChanges();
+                usersDataSet.Tables["documents"].Rows.Remove(newDocRow);
             }
         }
 
@@ -100,7 +107,7 @@ namespace Caldatia
         {
             ExpandedData.Document.Rows[0]["Code_Document"] = Code_Document.Text;
             ExpandedData.Document.Rows[0]["Name"] = Name.Text;
-            // DateTime.Parse throws on an empty or unreadable date and is not caught here.
+            // Button_Click has checked that the date parses.
             ExpandedData.Document.Rows[0]["Date"] = DateTime.Parse(Date.Text);
             ExpandedData.AcceptChanges();
             // Written back with the same UTF-16 plus Base64 encoding that the constructor reads.

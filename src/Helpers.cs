@@ -7,6 +7,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Controls;
 using System.Xml.Linq;
@@ -50,8 +51,8 @@ namespace Caldatia
             {
                 try
                 {
-                    StreamReader sr = new StreamReader(e.Result);
-                    ConfigPolicy = XDocument.Load(sr);
+                    using (StreamReader sr = new StreamReader(e.Result))
+                        ConfigPolicy = XDocument.Load(sr);
                 }
                 catch (Exception ex)
                 {
@@ -90,7 +91,8 @@ namespace Caldatia
             StringBuilder sb = new StringBuilder();
             TextWriter stw = new StringWriter(sb);
             XDoc.Save(stw);
-            return sb.ToString().Replace("utf-16", "utf-8").Replace("UTF-16", "UTF-8");
+            // Only the declaration is rewritten, as in XDocumentConvertor.
+            return Regex.Replace(sb.ToString(), @"^<\?xml[^>]*\?>", m => m.Value.Replace("utf-16", "utf-8").Replace("UTF-16", "UTF-8"));
         }
         public static XDocument StringToXDocument(string XMLinString)
         {
@@ -132,24 +134,23 @@ namespace Caldatia
         {
             if (keyValuePairs.Count == 0)
                 return null;
-            List<byte> nvpAttrBytes = new List<byte>();
+            CObjectId NVPs = new CObjectId();
+            NVPs.InitializeFromValue("1.3.6.1.4.1.311.13.2.1");
+            NVPs.FriendlyName = "NameValuePairs";
+            CBinaryConverter conv = new CBinaryConverter();
+            CX509Attributes NVPsAttribColl = new CX509Attributes();
+            // Each pair is a value of its own, as the request readers take them one by one.
             foreach (KeyValuePair<string,string> pair in keyValuePairs)
             {
                 List<byte> valuePair = new List<byte>();
                 valuePair.AddRange(Asn1Utils.EncodeBMPString(pair.Key));
                 valuePair.AddRange(Asn1Utils.EncodeBMPString(pair.Value));
                 List<byte> pairSequence = new List<byte>(Asn1Utils.Encode(valuePair.ToArray(), 0x30)); // SEQUENCE SIZE(2) OF BMPString
-                nvpAttrBytes.AddRange(pairSequence);
+                string nvp64 = conv.VariantByteArrayToString(pairSequence.ToArray(), EncodingType.XCN_CRYPT_STRING_BASE64);
+                CX509Attribute NVPsAttrib = new CX509Attribute();
+                NVPsAttrib.Initialize(NVPs, EncodingType.XCN_CRYPT_STRING_BASE64, nvp64);
+                NVPsAttribColl.Add(NVPsAttrib);
             }
-            CObjectId NVPs = new CObjectId();
-            NVPs.InitializeFromValue("1.3.6.1.4.1.311.13.2.1");
-            NVPs.FriendlyName = "NameValuePairs";
-            CBinaryConverter conv = new CBinaryConverter();
-            string nvp64 = conv.VariantByteArrayToString(nvpAttrBytes.ToArray(), EncodingType.XCN_CRYPT_STRING_BASE64);
-            CX509Attribute NVPsAttrib = new CX509Attribute();
-            NVPsAttrib.Initialize(NVPs, EncodingType.XCN_CRYPT_STRING_BASE64, nvp64);
-            CX509Attributes NVPsAttribColl = new CX509Attributes();
-            NVPsAttribColl.Add(NVPsAttrib);
             CCryptAttribute NVPsAttribCollCrypt = new CCryptAttribute();
             NVPsAttribCollCrypt.InitializeFromValues(NVPsAttribColl);
             return NVPsAttribCollCrypt;

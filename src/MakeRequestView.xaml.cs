@@ -45,6 +45,11 @@ namespace Caldatia
 
         private void OkButton_Click(object sender, RoutedEventArgs e)
         {
+            if (certificateCA.SelectedItem == null)
+            {
+                MessageBox.Show("Выберите конфигурацию УЦ.", "Нет выбора", MessageBoxButton.OK, MessageBoxImage.Error);
+                return;
+            }
             DialogResult = true;
             MainWindow.SelRootCA = (X509Certificate2)RootCA.SelectedItem;
             MainWindow.SelConfig = certificateCA.SelectedItem.ToString();

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Security;
 using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Controls;
@@ -139,7 +140,8 @@ namespace Caldatia
         }
         /// <summary>
         /// Returns the id of an existing user, updated to match the subject, or of a newly
-        /// registered one. May return an empty string when registration fails for another reason.
+        /// registered one. Any other registration failure is logged and thrown on, so no request
+        /// is submitted without a user.
         /// </summary>
         private string CreateOrEditUser()
         {
@@ -158,9 +160,9 @@ namespace Caldatia
                 tempValue = Subject.FindValueFromOid(OID_RDN);
                 if (!string.IsNullOrWhiteSpace(tempValue))
                 {
-                    // Quotes are escaped because the value is placed inside an XML attribute;
-                    // other XML special characters are not escaped.
-                    tempTo += String.Format("<Attribute Oid=\"{0}\" Value=\"{1}\"/>", OID_RDN, tempValue.Replace("\"", "&quot;")) + Environment.NewLine;
+                    // The value is placed inside an XML attribute, so its XML special characters
+                    // are escaped.
+                    tempTo += String.Format("<Attribute Oid=\"{0}\" Value=\"{1}\"/>", OID_RDN, SecurityElement.Escape(tempValue)) + Environment.NewLine;
                 }
             }
             tempTo += "</To>" + Environment.NewLine;
@@ -191,7 +193,7 @@ namespace Caldatia
                             if (!string.IsNullOrWhiteSpace(ds.Tables["row"].Rows[0].Field<String>("OID." + OID_RDN)))
                             {
                                 tempFrom += String.Format("<Attribute Oid=\"" + OID_RDN + "\" Value=\""
-                                    + ds.Tables["row"].Rows[0].Field<String>("OID." + OID_RDN).Replace("\"", "&quot;") + "\"/>") + Environment.NewLine;
+                                    + SecurityElement.Escape(ds.Tables["row"].Rows[0].Field<String>("OID." + OID_RDN)) + "\"/>") + Environment.NewLine;
                             }
                         }
                     }
@@ -254,6 +256,7 @@ namespace Caldatia
                 else
                 {
                     Log.Text += "Ошибка создания нового пользователя: " + err.Message + Environment.NewLine;
+                    throw;
                 }
             }
             return userId;

@@ -25,6 +25,7 @@ namespace Caldatia
       // signing requests.
       X509Certificate2Collection certCollection = store.Certificates.Find(X509FindType.FindByApplicationPolicy, "1.2.643.2.2.34.4", false);
       certCollection.AddRange(store.Certificates.Find(X509FindType.FindByApplicationPolicy, "1.2.643.2.2.34.5", false));
+      store.Close();
       
       // Further narrowed by issuer name; a certificate from any other issuer never appears.
       X509Certificate2Collection collection1 = certCollection.Find(X509FindType.FindByIssuerName, "УЦ Республики Solnoren", false);

@@ -33,13 +33,13 @@ namespace Caldatia
             }
             XNamespace ons = XNamespace.Get(ns);
             var elements = xdoc.Descendants(ons + "enumeration")
-                .Where(el => (el.Attribute("value").Value.Substring(0, 3)) == "008");
+                .Where(el => el.Attribute("value").Value.StartsWith("008"));
 
             foreach (var element in elements)
             {
                 DataRow newRow = tbl.NewRow();
                 newRow["Code_Document"] = element.Attribute("value").Value;
-                newRow["Name"] = element.Element(ons + "annotation").Element(ons + "documentation").Value; ;
+                newRow["Name"] = element.Element(ons + "annotation")?.Element(ons + "documentation")?.Value ?? ""; ;
                 tbl.Rows.Add(newRow);
             }
             return tbl;

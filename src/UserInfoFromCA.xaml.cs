@@ -241,7 +241,8 @@ namespace Caldatia
                                 UserDN += col.ColumnName.Replace("OID.", "") + "=" + element.Field<string>(col.ColumnName);
                             }
                         }
-                        string UserSNILS = element.Field<string>("OID.1.2.643.100.3");
+                        // A search without any insurance number, e.g. by organisation, gives no such column.
+                        string UserSNILS = MDS.Tables["row"].Columns.Contains("OID.1.2.643.100.3") ? element.Field<string>("OID.1.2.643.100.3") : "";
 
                         this.Add(new UserCA(UserId, UserName, UserDN, UserSNILS));
                     }

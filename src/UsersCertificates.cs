@@ -93,6 +93,7 @@ namespace Caldatia
             store.Open(OpenFlags.OpenExistingOnly);
 
             X509Certificate2Collection Certs = store.Certificates;
+            store.Close();
 
             // With AllCertificates false, only the certificates picked in the selection dialog are
             // processed; cancelling gives an empty collection.

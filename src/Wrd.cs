@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.Text.RegularExpressions;
 using System.Windows;
 
 namespace Caldatia
@@ -64,11 +65,10 @@ namespace Caldatia
                 "Действие квалифицированного сертификата: \tс\t" + Crt.NotBefore.ToString() + Environment.NewLine +
                 "по ".PadLeft(8, '\t') + "\t" + Crt.NotAfter.ToString() + Environment.NewLine + Environment.NewLine;
 
-            // Splitting on every comma breaks any value that itself contains a comma, such as a
-            // quoted organisation name. Each such fragment then has no '=' and indexing data[1]
-            // would throw.
-            string[] arr = Crt.Subject.Split(new char[] { ',' });
-            string[] arr1 = Crt.Issuer.Split(new char[] { ',' });
+            // Split only on commas outside quotes, so a quoted value such as an organisation name
+            // with a comma stays whole, quotes included.
+            string[] arr = Regex.Split(Crt.Subject, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
+            string[] arr1 = Regex.Split(Crt.Issuer, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
 
             string Location = "";
             string Represent = "";
@@ -231,8 +231,8 @@ namespace Caldatia
 
         /// <summary>
         /// Looks the issuer up by exact subject name in the machine and user AuthRoot,
-        /// CertificateAuthority and Root stores. Only when none matches does it download candidates
-        /// from the authority information access extension.
+        /// CertificateAuthority and Root stores, taking one that signed the certificate. Only when
+        /// none did does it download candidates from the authority information access extension.
         /// </summary>
         public static X509Certificate2 CertCAFromCertUser(X509Certificate2 Crt)
         {
@@ -241,29 +241,36 @@ namespace Caldatia
             // whole lookup.
             store.Open(OpenFlags.OpenExistingOnly);
             X509Certificate2Collection coll = new X509Certificate2Collection(store.Certificates);
+            store.Close();
             store = new X509Store(StoreName.AuthRoot, StoreLocation.CurrentUser);
             store.Open(OpenFlags.OpenExistingOnly);
             coll.AddRange(store.Certificates);
+            store.Close();
             store = new X509Store(StoreName.CertificateAuthority, StoreLocation.LocalMachine);
             store.Open(OpenFlags.OpenExistingOnly);
             coll.AddRange(store.Certificates);
+            store.Close();
             store = new X509Store(StoreName.CertificateAuthority, StoreLocation.CurrentUser);
             store.Open(OpenFlags.OpenExistingOnly);
             coll.AddRange(store.Certificates);
+            store.Close();
             store = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
             store.Open(OpenFlags.OpenExistingOnly);
             coll.AddRange(store.Certificates);
+            store.Close();
             store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
             store.Open(OpenFlags.OpenExistingOnly);
             coll.AddRange(store.Certificates);
+            store.Close();
 
-            // The first match wins. With several certificates sharing one issuer name, which key
-            // signed the user certificate is not checked on this path.
+            // Of several certificates sharing one issuer name, the first that signed the user
+            // certificate wins.
             coll = coll.Find(X509FindType.FindBySubjectDistinguishedName, Crt.IssuerName.Name, false);
+            X509Certificate2 issuer = coll.Cast<X509Certificate2>().FirstOrDefault(ca => IsIssuerOf(ca, Crt));
 
-            if (coll.Count != 0)
+            if (issuer != null)
             {
-                return coll[0];
+                return issuer;
             }
             else
             {

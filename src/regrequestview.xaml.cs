@@ -121,7 +121,9 @@ namespace Caldatia
             {
                 RequestBytes = Convert.FromBase64String(RequestBase64
                     .Replace("-----BEGIN NEW CERTIFICATE REQUEST-----", "")
-                    .Replace("-----END NEW CERTIFICATE REQUEST-----", ""));
+                    .Replace("-----END NEW CERTIFICATE REQUEST-----", "")
+                    .Replace("-----BEGIN CERTIFICATE REQUEST-----", "")
+                    .Replace("-----END CERTIFICATE REQUEST-----", ""));
                 ContentRequest = Encoding.UTF8.GetString(RequestBytes);
                 try
                 {
@@ -194,6 +196,13 @@ namespace Caldatia
             }
 
             CertColection.AddRange(cms.Certificates);
+            // The signer goes last, where the views take it from, whatever the order of the bag.
+            X509Certificate2 signer = cms.SignerInfos.Count != 0 ? cms.SignerInfos[0].Certificate : null;
+            if (signer != null)
+            {
+                CertColection.Remove(signer);
+                CertColection.Add(signer);
+            }
 
             byte[] content = cms.ContentInfo.Content;
             ContentRequest = Encoding.UTF8.GetString(content);
@@ -405,7 +414,7 @@ namespace Caldatia
                     Asn1ObjectIdentifier oid = new Asn1ObjectIdentifier(asnReader);
                     aRDN.Oid = new Oid(oid.Value);
                     asnReader.MoveNext();
-                    if(asnReader.Tag == 0x1c) aRDN.Value = Encoding.Unicode.GetString(asnReader.GetPayload());
+                    if(asnReader.Tag == 0x1c) aRDN.Value = new UTF32Encoding(true, false).GetString(asnReader.GetPayload()); // UniversalString is big-endian UTF-32
                     else if (asnReader.Tag == 0x1e) aRDN.Value = Encoding.BigEndianUnicode.GetString(asnReader.GetPayload());
                     else aRDN.Value = Encoding.UTF8.GetString(asnReader.GetPayload());
 

@@ -49,29 +49,50 @@ namespace Caldatia.Tests
             Assert.Contains(CaNotFound, Lines(text));
         }
 
-        [Fact]
-        public void CertPrint_CaCertificateInStore_PrintsItsSerial()
+        static string PrintWithCaInStore(string caFile, X509Certificate2 cert)
         {
-            X509Certificate2 ca = new X509Certificate2("Data/ca.der");
-            X509Certificate2 org = new X509Certificate2("Data/org.der");
+            X509Certificate2 ca = new X509Certificate2(caFile);
             X509Store store = new X509Store(StoreName.CertificateAuthority, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadWrite);
             store.Add(ca);
-            string text;
             try
             {
-                text = Wrd.CertPrint(org);
+                return Wrd.CertPrint(cert);
             }
             finally
             {
                 store.Remove(ca);
                 store.Close();
             }
+        }
+
+        [Fact]
+        public void CertPrint_ValuesWithComma_PrintedWhole()
+        {
+            string text = Wrd.CertPrint(new X509Certificate2("Data/org-comma.der"));
+
+            Assert.Contains("Наименование юридического лица: ООО Ромашка, \"ООО Ромашка, филиал\"", Lines(text));
+            Assert.Contains("Место нахождения юридического лица: RU, \"Город, район\"", Lines(text));
+        }
+
+        [Fact]
+        public void CertPrint_CaCertificateInStore_PrintsItsSerial()
+        {
+            X509Certificate2 org = new X509Certificate2("Data/org.der");
+            string text = PrintWithCaInStore("Data/ca.der", org);
 
             Assert.Contains("Номер квалифицированного сертификата удостоверяющего центра: 0CA957055D25287E56219D4744DDEA1ECFAF9659", Lines(text));
             Assert.DoesNotContain(CaNotFound, Lines(text));
             string signature = BitConverter.ToString(org.RawData.Skip(org.RawData.Length - 64).ToArray()).Replace("-", "");
             Assert.Contains("Значение электронной подписи: " + signature, Lines(text));
+        }
+
+        [Fact]
+        public void CertPrint_OtherCaWithSameNameInStore_NotTakenForIssuer()
+        {
+            string text = PrintWithCaInStore("Data/ca2.der", new X509Certificate2("Data/org-ca2.der"));
+
+            Assert.Contains(CaNotFound, Lines(text));
         }
 
         [Fact]

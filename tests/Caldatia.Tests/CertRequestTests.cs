@@ -93,6 +93,9 @@ namespace Caldatia.Tests
                     }
             Assert.Equal("User", pairs["CertificateTemplate"]);
             Assert.Equal(Passport, pairs["passport"]);
+            // Each pair is a value of its own before the request is encoded.
+            Dictionary<string, string> attributePairs = new Dictionary<string, string> { { "CertificateTemplate", "User" }, { "passport", Passport } };
+            Assert.Equal(2, Helpers.MakeNameValuePairsAttr(attributePairs).Values.Count);
         }
 
         [Theory]

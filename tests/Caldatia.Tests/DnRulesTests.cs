@@ -20,6 +20,7 @@ namespace Caldatia.Tests
         [InlineData("O=\"ООО \"\"Ромашка\"\", филиал\", CN=Иванов", "Организация", "ООО \"Ромашка\", филиал")]
         [InlineData("CN=Петров Пётр, C=RU", "СНИЛС", "")]
         [InlineData("CN=Петров Пётр, C=RU", "X", "")]
+        [InlineData("mail=petrov@example.ru, CN=Петров Пётр", "L", "")]
         public void GetOIDfromDN_ByOidOrAlias_GivesValue(string dn, string name, string expected)
         {
             Assert.Equal(expected, DNservices.GetOIDfromDN(dn, name));
@@ -29,6 +30,8 @@ namespace Caldatia.Tests
         [InlineData("CN=Петров Пётр, C=RU", "C=RU, CN=Петров Пётр", true)]
         [InlineData("CN=Петров Пётр, C=RU", "CN=Петров Пётр", false)]
         [InlineData("CN=Петров Пётр, C=RU", "CN=Петров Павел, C=RU", false)]
+        [InlineData("CN=Петров (Пётр), C=RU", "C=RU, CN=Петров (Пётр)", true)]
+        [InlineData("CN=Петров, C=RU", "CN=Петров Пётр, C=RU", false)]
         public void EqualDN_TwoDNs_EqualWhenSameValues(string dn1, string dn2, bool expected)
         {
             Assert.Equal(expected, DNservices.EqualDN(dn1, dn2));
