@@ -7,7 +7,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Controls;
 using System.Xml.Linq;
@@ -88,11 +87,7 @@ namespace Caldatia
 
         public static string XDocumentTostring(XDocument XDoc)
         {
-            StringBuilder sb = new StringBuilder();
-            TextWriter stw = new StringWriter(sb);
-            XDoc.Save(stw);
-            // Only the declaration is rewritten, as in XDocumentConvertor.
-            return Regex.Replace(sb.ToString(), @"^<\?xml[^>]*\?>", m => m.Value.Replace("utf-16", "utf-8").Replace("UTF-16", "UTF-8"));
+            return XDocumentConvertor.XDocumentTostring(XDoc);
         }
         public static XDocument StringToXDocument(string XMLinString)
         {
