@@ -171,11 +171,11 @@ namespace Caldatia
             var SNILS = Subject.FindValueFromOid("1.2.643.100.3");           // зарегистрирован ли пользователь в УЦ
             if (!string.IsNullOrWhiteSpace(SNILS))
             {
-                int totalCount;
-                bool isLastPage;
-                int pageCount;
-                bool isFirstPage;
-                string list = client.GetUserRecordList(folderId, "", "", true, true, "OID.1.2.643.100.3" , SNILS, 8, true, 1, true, 1000000, true, true, true, out totalCount, out isLastPage, out pageCount, out isFirstPage);
+                int resultCount;
+                bool resultCountSpecified;
+                int totalRowCount;
+                bool totalRowCountSpecified;
+                string list = client.GetUserRecordList(folderId, "", "", true, true, "OID.1.2.643.100.3" , SNILS, 8, true, 1, true, 1000000, true, true, true, out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
                 StringReader sr = new StringReader(list);
                 DataSet ds = new DataSet();
                 ds.ReadXml(sr);
@@ -270,11 +270,11 @@ namespace Caldatia
         {
             string folder = "";
             //получаем FolderId папки набора шаблонов
-            int folderCount;
-            bool folderFlag;
-            int total;
-            bool isLast;
-            var list = client.GetFolderRecordList("", "", true, true, "", "", 8, true, 1, true, 100000, true, true, true, out folderCount, out folderFlag, out total, out isLast);
+            int resultCount;
+            bool resultCountSpecified;
+            int totalRowCount;
+            bool totalRowCountSpecified;
+            var list = client.GetFolderRecordList("", "", true, true, "", "", 8, true, 1, true, 100000, true, true, true, out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
             DataSet ds = new DataSet();
             ds.ReadXml(new StringReader(list));            
             // Selects the folder whose FolderId equals its own TemplateSetFolderId, meaning a root
@@ -283,11 +283,7 @@ namespace Caldatia
             var SNILS = Subject.FindValueFromOid("1.2.643.100.1");
             if (string.IsNullOrWhiteSpace(SNILS))
                 return folder;
-            int totalCount;
-            bool isLastPage;
-            int pageCount;
-            bool isFirstPage;
-            var list2 = client.GetUserRecordList("", "", "", true, true, "OID.1.2.643.100.1", SNILS, 8, true, 1, true, 1000000, true, true, true, out totalCount, out isLastPage, out pageCount, out isFirstPage);
+            var list2 = client.GetUserRecordList("", "", "", true, true, "OID.1.2.643.100.1", SNILS, 8, true, 1, true, 1000000, true, true, true, out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
             DataSet ds2 = new DataSet();
             ds2.ReadXml(new StringReader(list2));
             if (!ds2.Tables.Contains("row"))

@@ -50,16 +50,16 @@ namespace Caldatia
         r = new Regex(@"(?#RC)(RC\s*=\s*)(?<Value>.+)",RegexOptions.IgnoreCase);
         Comm = r.Match(RevokeRequest).Groups["Value"].Value;
 
-        int TotalRowsCR;
-        bool Limit;
-        int fetchedRows;
-        bool FixIndex;
+        int resultCount;
+        bool resultCountSpecified;
+        int totalRowCount;
+        bool totalRowCountSpecified;
 
         // Looks the certificate up by serial number; only the first returned row is examined.
         string CertificateRecords = client.GetCertificateRecordList("", "", "", true, true,
          "SerialNumber", SN, 1, true, 1, true,
          1000000, true, true, true,
-         out TotalRowsCR, out FixIndex, out fetchedRows, out Limit);
+         out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
 
         DataSet CertificateRecordsSet = new DataSet();
         CertificateRecordsSet.ReadXml(new StringReader(CertificateRecords));

@@ -106,10 +106,10 @@ namespace Caldatia
                 svc.ClientCertificates.Add(Properties.Settings.Default.CertTrusted);
                 svc.Timeout = Properties.Settings.Default.TimeOut;
 
-                int recordCount;
-                bool recordCountSpecified;
-                int pageCount;
-                bool pageCountSpecified;
+                int resultCount;
+                bool resultCountSpecified;
+                int totalRowCount;
+                bool totalRowCountSpecified;
 
                 // An empty or blank query requests every user record with identity matching
                 // ignored.
@@ -120,7 +120,7 @@ namespace Caldatia
                         IdentityMatchingType.Ignore,
                         true, 1,
                         true, 1, true, 1000000, true, true, true,
-                        out recordCount, out recordCountSpecified, out pageCount, out pageCountSpecified);
+                        out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
                 }
                 else
                 {
@@ -137,7 +137,7 @@ namespace Caldatia
                                 IdentityMatchingType.Ignore,
                                 true, 1,
                                 true, 1, true, 1000000, true, true, true,
-                                out recordCount, out recordCountSpecified, out pageCount, out pageCountSpecified);
+                                out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
                         }
                         else if (SearchString.Count() == 10 || SearchString.Count() == 12)
                         {
@@ -147,7 +147,7 @@ namespace Caldatia
                                 IdentityMatchingType.Ignore,
                                 true, 1,
                                 true, 1, true, 1000000, true, true, true,
-                                out recordCount, out recordCountSpecified, out pageCount, out pageCountSpecified);
+                                out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
                         }
                         else if (SearchString.Count() == 13)
                         {
@@ -157,7 +157,7 @@ namespace Caldatia
                                 IdentityMatchingType.Ignore,
                                 true, 1,
                                 true, 1, true, 1000000, true, true, true,
-                                out recordCount, out recordCountSpecified, out pageCount, out pageCountSpecified);
+                                out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
                         }
                     }
                     else
@@ -175,7 +175,7 @@ namespace Caldatia
                             IdentityMatchingType.Begin,
                             true, 1,
                             true, 1, true, 1000000, true, true, true,
-                            out recordCount, out recordCountSpecified, out pageCount, out pageCountSpecified);
+                            out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
 
                         // A response without "<z:row" is treated as having no results.
                         if (!Users.Contains("<z:row"))
@@ -187,7 +187,7 @@ namespace Caldatia
                                     IdentityMatchingType.Begin,
                                     true, 1,
                                     true, 1, true, 1000000, true, true, true,
-                                    out recordCount, out recordCountSpecified, out pageCount, out pageCountSpecified);
+                                    out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
                             }
                             else
                             {
@@ -196,7 +196,7 @@ namespace Caldatia
                                     IdentityMatchingType.Begin,
                                     true, 1,
                                     true, 1, true, 1000000, true, true, true,
-                                    out recordCount, out recordCountSpecified, out pageCount, out pageCountSpecified);
+                                    out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
                             }
                             if (!Users.Contains("<z:row"))
                             {
@@ -205,7 +205,7 @@ namespace Caldatia
                                     IdentityMatchingType.Begin,
                                     true, 1,
                                     true, 1, true, 1000000, true, true, true,
-                                    out recordCount, out recordCountSpecified, out pageCount, out pageCountSpecified);
+                                    out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
 
                                 if (!Users.Contains("<z:row"))
                                 {
@@ -214,7 +214,7 @@ namespace Caldatia
                                         IdentityMatchingType.Begin,
                                         true, 1,
                                         true, 1, true, 1000000, true, true, true,
-                                        out recordCount, out recordCountSpecified, out pageCount, out pageCountSpecified);
+                                        out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
                                 }
                             }
                         }
