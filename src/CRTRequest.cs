@@ -89,13 +89,13 @@ namespace Caldatia
                 string name = command.Split('=')[0].Trim().ToUpper();
                 if (name == "CN" | name == "2.5.4.3" | name == "OID.2.5.4.3")
                 {
-                    var Semicolon = command.Split('=');
+                    var nameValue = command.Split('=');
                     // An empty container name becomes the CN plus the current local time, so two
                     // requests in the same second get the same name.
-                    if (ContainerName == null | ContainerName == "") ContainerName = Semicolon[1].Trim() + DateTime.Now.ToString();
-                    // Semicolon[1] throws for a CN part with no equals sign; a blank value is
+                    if (ContainerName == null | ContainerName == "") ContainerName = nameValue[1].Trim() + DateTime.Now.ToString();
+                    // nameValue[1] throws for a CN part with no equals sign; a blank value is
                     // rejected.
-                    if (Semicolon[1].Trim().Length == 0) throw new Exception("EmptyCNExeption");
+                    if (nameValue[1].Trim().Length == 0) throw new Exception("EmptyCNExeption");
                     break;
                 }
             }
@@ -222,15 +222,15 @@ namespace Caldatia
             CERTENROLLLib.CCspInformations CSPs = new CERTENROLLLib.CCspInformations();
             CSPs.AddAvailableCsps();
 
-            var x = "";
+            var result = "";
             for (var i = 0; i < CSPs.Count; i++)
             {
                 CERTENROLLLib.CCspInformation CSP = CSPs[i];
-                x = x + Environment.NewLine + @"	Имя CSP: " + CSP.Name + @", тип CSP:" + CSP.Type + Environment.NewLine;
+                result = result + Environment.NewLine + @"	Имя CSP: " + CSP.Name + @", тип CSP:" + CSP.Type + Environment.NewLine;
 
                 foreach (CERTENROLLLib.ICspAlgorithm Algorithm in CSP.CspAlgorithms)
                 {
-                    x = x + "Имя алгоритма: " + Algorithm.Name + ", тип алгоритма:" + Algorithm.Type + ", длина ключа:" + Algorithm.DefaultLength + "("
+                    result = result + "Имя алгоритма: " + Algorithm.Name + ", тип алгоритма:" + Algorithm.Type + ", длина ключа:" + Algorithm.DefaultLength + "("
                         + Algorithm.MinLength + "-" + Algorithm.MaxLength + ")" + Environment.NewLine;
                     // Operation bits are walked but no output is produced for them.
                     for (uint uMask = 1; uMask < 0x80000000; uMask *= 2)
@@ -241,7 +241,7 @@ namespace Caldatia
                     }
                 }
             }
-            return x;
+            return result;
         }
 
         /// <summary>

@@ -174,9 +174,9 @@ namespace Caldatia
 
         private string SignReq(string PKCS10, X509Certificate2 CrtTrstd)
         {
-            byte[] CrtBytes;
-            CrtBytes = Convert.FromBase64String(PKCS10);
-            ContentInfo cntnt = new ContentInfo(CrtBytes);
+            byte[] ReqBytes;
+            ReqBytes = Convert.FromBase64String(PKCS10);
+            ContentInfo cntnt = new ContentInfo(ReqBytes);
             SignedCms cms = new SignedCms(cntnt);
             X509Certificate2 SigningCert = new X509Certificate2();
             // Round-trips through a serialized export so the signer gets its own instance that

@@ -39,9 +39,9 @@ namespace Caldatia
       var rdns = from RDN in xDoc.Descendants("RDN") select RDN;
       // The cast throws if DisplayOrder is missing or not an integer; equal orders keep document
       // order.
-      var rdns1 = rdns.Select(RDN => new { RDN, Order = (int)RDN.Attribute("DisplayOrder") }).OrderBy(e => e.Order).Select(e => e.RDN);
+      var orderedRdns = rdns.Select(RDN => new { RDN, Order = (int)RDN.Attribute("DisplayOrder") }).OrderBy(e => e.Order).Select(e => e.RDN);
 
-      foreach (var RDN in rdns1 )
+      foreach (var RDN in orderedRdns )
       {
         // Each RDN gets its own row, with the label in column 0 and the box in column 1.
         grid.RowDefinitions.Add(new RowDefinition());

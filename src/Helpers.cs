@@ -103,11 +103,11 @@ namespace Caldatia
         public static string MakeRawRequest(string request)
         {
             X509Certificate2 MachineCert = new X509Certificate2(Convert.FromBase64String(Caldatia.Properties.Settings.Default.TrustedCert));
-            byte[] heap = Encoding.Unicode.GetBytes(request);
-            byte[] heap1 = Sign(heap, MachineCert);	// поставили подпись
-            byte[] heap2 = Sign(heap1, MachineCert);	// еще раз
+            byte[] requestBytes = Encoding.Unicode.GetBytes(request);
+            byte[] signedOnce = Sign(requestBytes, MachineCert);	// поставили подпись
+            byte[] signedTwice = Sign(signedOnce, MachineCert);	// еще раз
 
-            string btb64 = Convert.ToBase64String(heap2);
+            string btb64 = Convert.ToBase64String(signedTwice);
             return btb64;
         }
 

@@ -238,12 +238,12 @@ namespace Caldatia
                 {
                     // The existing user's GUID is taken from the error text; this depends on the
                     // service putting a lowercase GUID in the message.
-                    Regex rexDomain = new Regex(@"[\da-f]{8}-[\da-f]{4}-[\da-f]{4}-[\da-f]{4}-[\da-f]{12}");
-                    MatchCollection matches = rexDomain.Matches(err.Message);
-                    var userId1 = matches[0].Value;               // Id пользователя - владельца первого совпавшего сертификата
+                    Regex rexGuid = new Regex(@"[\da-f]{8}-[\da-f]{4}-[\da-f]{4}-[\da-f]{4}-[\da-f]{12}");
+                    MatchCollection matches = rexGuid.Matches(err.Message);
+                    var ownerUserId = matches[0].Value;               // Id пользователя - владельца первого совпавшего сертификата
                     // The active registration request matching the key attributes gives the user
                     // id, rather than the GUID from the message being used directly.
-                    var rec = client.GetActiveRegRequestIdByKeyAttributes(userId1, tempKeyRequest, true, true);
+                    var rec = client.GetActiveRegRequestIdByKeyAttributes(ownerUserId, tempKeyRequest, true, true);
                     DataSet ds = new DataSet();
                     ds.ReadXml(new StringReader(rec));
                     var regReqId = ds.Tables["row"].Rows[0].Field<String>("RegRequestId");
@@ -280,10 +280,10 @@ namespace Caldatia
             // Selects the folder whose FolderId equals its own TemplateSetFolderId, meaning a root
             // template-set folder; the [0] index throws if there is none.
             folder = (string)ds.Tables["row"].Select("FolderId=TemplateSetFolderId")[0]["FolderId"];
-            var SNILS = Subject.FindValueFromOid("1.2.643.100.1");
-            if (string.IsNullOrWhiteSpace(SNILS))
+            var OGRN = Subject.FindValueFromOid("1.2.643.100.1");
+            if (string.IsNullOrWhiteSpace(OGRN))
                 return folder;
-            var list2 = client.GetUserRecordList("", "", "", true, true, "OID.1.2.643.100.1", SNILS, 8, true, 1, true, 1000000, true, true, true, out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
+            var list2 = client.GetUserRecordList("", "", "", true, true, "OID.1.2.643.100.1", OGRN, 8, true, 1, true, 1000000, true, true, true, out resultCount, out resultCountSpecified, out totalRowCount, out totalRowCountSpecified);
             DataSet ds2 = new DataSet();
             ds2.ReadXml(new StringReader(list2));
             if (!ds2.Tables.Contains("row"))

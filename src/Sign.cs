@@ -36,11 +36,11 @@ namespace Caldatia
     /// <summary>
     /// возвращает данные из CMS в виде строки
     /// </summary>
-    public static string Verify(string PKCSn7)
+    public static string Verify(string PKCS7)
     {
       SignedCms cms = new SignedCms();
       
-      cms.Decode(Convert.FromBase64String(PKCSn7));
+      cms.Decode(Convert.FromBase64String(PKCS7));
       // Throws CryptographicException on a bad signature instead of returning data.
       cms.CheckSignature(false);
 
@@ -48,11 +48,11 @@ namespace Caldatia
       return Encoding.Unicode.GetString(cms.ContentInfo.Content);
     }
 
-    public static string VerifyB(string PKCSn7)
+    public static string VerifyB(string PKCS7)
     {
       SignedCms cms = new SignedCms();
 
-      cms.Decode(Convert.FromBase64String(PKCSn7));
+      cms.Decode(Convert.FromBase64String(PKCS7));
       cms.CheckSignature(false);
 
       return Convert.ToBase64String(cms.ContentInfo.Content);
@@ -79,11 +79,11 @@ namespace Caldatia
       // handed to the signer directly.
       crt.Import(CrtTrst.Export(X509ContentType.SerializedCert));
 
-      CmsSigner cmsss = new CmsSigner(crt);
+      CmsSigner cmsSigner = new CmsSigner(crt);
 
       // false means the signer's certificate is also checked for validity, so a revoked or
       // untrusted one throws here.
-      _cms.ComputeSignature(cmsss, false);
+      _cms.ComputeSignature(cmsSigner, false);
 
       return Convert.ToBase64String(_cms.Encode());
     }

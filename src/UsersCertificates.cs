@@ -33,16 +33,16 @@ namespace Caldatia
             string pattern = @"(?<=(СНИЛС|SNILS|1\.2\.643\.100\.3)\s*=\s*)\d+";
             Match m = Regex.Match(Cer.Subject, pattern,
                         RegexOptions.IgnoreCase | RegexOptions.Compiled, TimeSpan.FromSeconds(1));
-            string snilsFromWithoutHiphens = m.Value;
+            string snils = m.Value;
 
             // текстовое выражения для поиска пользователя по DN или по СНИЛС
             string SearchString;
             // With an insurance number, duplicates are detected by it; otherwise by the full DN,
             // with single quotes doubled for the Select filter syntax.
-            if (snilsFromWithoutHiphens != "")
+            if (snils != "")
             {
                 //если есть СНИЛС в сертификате, то ищем по нему
-                SearchString = string.Format("SNILS='{0}'", snilsFromWithoutHiphens);
+                SearchString = string.Format("SNILS='{0}'", snils);
             }
             else
             {
@@ -56,7 +56,7 @@ namespace Caldatia
 
             newRow["userName"] = userName;
             newRow["DN"] = DN;
-            newRow["SNILS"] = snilsFromWithoutHiphens;
+            newRow["SNILS"] = snils;
 
             pattern = @"(?<=(ОГРН|OGRN|1\.2\.643\.100\.1)\s*=\s*)\d+";
             m = Regex.Match(Cer.Subject, pattern,

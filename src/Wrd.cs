@@ -67,8 +67,8 @@ namespace Caldatia
 
             // Split only on commas outside quotes, so a quoted value such as an organisation name
             // with a comma stays whole, quotes included.
-            string[] arr = Regex.Split(Crt.Subject, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
-            string[] arr1 = Regex.Split(Crt.Issuer, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
+            string[] subjectParts = Regex.Split(Crt.Subject, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
+            string[] issuerParts = Regex.Split(Crt.Issuer, ",(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
 
             string Location = "";
             string Represent = "";
@@ -79,7 +79,7 @@ namespace Caldatia
             if ((Crt.Subject.Contains("1.2.643.100.1") || Crt.Subject.Contains("ОГРН")) || Crt.Subject.Contains("OGRN"))
             {
                 certper += "".PadLeft(4, '\t') + "Сведения о владельце квалифицированного сертификата" + Environment.NewLine + Environment.NewLine;
-                foreach (string s in arr) // для юридика
+                foreach (string s in subjectParts) // для юридика
                 {
                     string[] data = s.Split(new char[] { '=' });
 
@@ -127,7 +127,7 @@ namespace Caldatia
                     "Фамилия, имя, отчество: " +
                         Crt.GetNameInfo(X509NameType.SimpleName, false) + Environment.NewLine;
 
-                foreach (string s in arr)
+                foreach (string s in subjectParts)
                 {
                     string[] data = s.Split(new char[] { '=' });
 
@@ -147,7 +147,7 @@ namespace Caldatia
             // OrgName is cleared after the subject loop, so an issuer without an organisation
             // field prints none.
             OrgName = "";
-            foreach (string s1 in arr1)
+            foreach (string s1 in issuerParts)
             {
                 string[] data = s1.Split(new char[] { '=' });
 
@@ -174,12 +174,12 @@ namespace Caldatia
                 certper = certper + "Доверенное  лицо удостоверяющего центра: " + Represent2 + Environment.NewLine;
 
 
-            X509Certificate2 crt1 = CertCAFromCertUser(Crt);
+            X509Certificate2 caCert = CertCAFromCertUser(Crt);
 
-            if (crt1 != null)
+            if (caCert != null)
             {
-                certper += "Номер квалифицированного сертификата удостоверяющего центра: " + crt1.SerialNumber + Environment.NewLine;
-                X509ExtensionEnumerator enu1 = crt1.Extensions.GetEnumerator();
+                certper += "Номер квалифицированного сертификата удостоверяющего центра: " + caCert.SerialNumber + Environment.NewLine;
+                X509ExtensionEnumerator enu1 = caCert.Extensions.GetEnumerator();
                 while (enu1.MoveNext())
                 {
                     X509Extension ext = enu1.Current;

@@ -445,13 +445,13 @@ namespace Caldatia
         }
         public string FindValueFromOid(string oid)
         {
-            string ammount = "";
+            string value = "";
             foreach (RelativeDistinguishedName rdn in this)
             {
                 if (rdn.Oid.Value == oid)
-                    ammount = rdn.Value;
+                    value = rdn.Value;
             }
-            return ammount;
+            return value;
         }
      }
 }
