@@ -202,9 +202,6 @@ namespace Caldatia
             Request = new CERTENROLLLib.CX509CertificateRequestPkcs10();
             Request.InitializeDecode(PKCS10Base64, CERTENROLLLib.EncodingType.XCN_CRYPT_STRING_ANY);
 
-            CERTENROLLLib.CX509ExtensionEnhancedKeyUsage EKU = new CERTENROLLLib.CX509ExtensionEnhancedKeyUsage();
-            CERTENROLLLib.CObjectIds OIDs = new CERTENROLLLib.CObjectIds();
-
             // Lists every extension OID, one per line, not only EKU values.
             for (var k = 0; k < Request.X509Extensions.Count; k++)
             {

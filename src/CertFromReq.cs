@@ -119,8 +119,7 @@ namespace Caldatia
 
             // Reached only after a successful accept; the certificate fields are filled from the
             // returned XML.
-            string CertInfo = "";
-            CertInfo = CertRequestSoapPort.GetCertificateInfo(ReqID);
+            string CertInfo = CertRequestSoapPort.GetCertificateInfo(ReqID);
             GetCertificateInfo(CertInfo);
         }
 
@@ -174,8 +173,7 @@ namespace Caldatia
 
         private string SignReq(string PKCS10, X509Certificate2 CrtTrstd)
         {
-            byte[] ReqBytes;
-            ReqBytes = Convert.FromBase64String(PKCS10);
+            byte[] ReqBytes = Convert.FromBase64String(PKCS10);
             ContentInfo cntnt = new ContentInfo(ReqBytes);
             SignedCms cms = new SignedCms(cntnt);
             X509Certificate2 SigningCert = new X509Certificate2();

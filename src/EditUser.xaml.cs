@@ -61,9 +61,8 @@ namespace Caldatia
 
         private void SaveUserData()
         {
-            string DN = "";
             //------Сборка DN--------------
-            DN = DNservices.AssemblyDN(userForm);
+            string DN = DNservices.AssemblyDN(userForm);
             //---добавление в БД---
             DataRow userRow = usersDataSet.Tables["users"].Rows.Find(userID);
             //---добавление DN в БД---

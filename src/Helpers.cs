@@ -107,8 +107,7 @@ namespace Caldatia
             byte[] signedOnce = Sign(requestBytes, MachineCert);	// поставили подпись
             byte[] signedTwice = Sign(signedOnce, MachineCert);	// еще раз
 
-            string btb64 = Convert.ToBase64String(signedTwice);
-            return btb64;
+            return Convert.ToBase64String(signedTwice);
         }
 
         /// <summary>

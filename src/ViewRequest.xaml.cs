@@ -31,8 +31,7 @@ namespace Caldatia
             this.req = req;
             reqProperties = new ReqProperties(req);
             InitializeComponent();
-            var flag = WindowMain.ConnectToCA.IsChecked;
-            if (flag == false)
+            if (WindowMain.ConnectToCA.IsChecked == false)
             {
                 // Without a connection to the CA there is no service to submit to, so the
                 // processing button is hidden.
@@ -192,8 +191,6 @@ namespace Caldatia
     {
         public ReqProperties(Request req)
         {
-            // Unused below.
-            Regex rex = new Regex(@"([^,^=]+)\s*=\s*(([^""^,]+)| ("".+"") | (''.+''))");
             //субъект
             try
             {

@@ -55,12 +55,6 @@ namespace Caldatia
         /// </summary>
         public static string CertPrint(X509Certificate2 Crt)
         {
-            string ins = "";
-            foreach (X509Extension ext in Crt.Extensions)
-            {
-                ins += ext.Format(true);
-            }
-
             string certper = "Номер квалифицированного сертификата: " + Crt.SerialNumber + Environment.NewLine +
                 "Действие квалифицированного сертификата: \tс\t" + Crt.NotBefore.ToString() + Environment.NewLine +
                 "по ".PadLeft(8, '\t') + "\t" + Crt.NotAfter.ToString() + Environment.NewLine + Environment.NewLine;
