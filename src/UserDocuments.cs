@@ -17,8 +17,6 @@ namespace Caldatia
             tbl.Columns.Add("Code_Document");
             tbl.Columns.Add("Name");
 
-            // Parses the certificate's raw subject so the stored DN uses the formatter's layout
-            // rather than the Subject string.
             var xdoc = XDocument.Load(XSDPath);
             // The first namespace declaration on the root is taken as the schema namespace; with
             // none, elements are matched with no namespace.

@@ -25,6 +25,8 @@ namespace Caldatia
             usersDataSet.usersRow newRow = DataTableusers.NewusersRow();
 
             string userName = Cer.GetNameInfo(X509NameType.SimpleName, false);
+            // Parses the certificate's raw subject so the stored DN uses the formatter's layout
+            // rather than the Subject string.
             DistinguishedName newDN = new DistinguishedName(Cer.SubjectName.RawData);
             string DN = newDN.Format();
 
