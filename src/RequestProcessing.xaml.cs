@@ -259,7 +259,6 @@ namespace Caldatia
                     throw;
                 }
             }
-            return userId;
         }
         /// <summary>
         /// Picks the folder for a new user: by default the template-set folder, but if another user
